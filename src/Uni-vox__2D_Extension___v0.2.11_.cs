@@ -1,10 +1,6 @@
 using System;
 using Uniblocks;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using UnityEngine.Purchasing;
-using Fyber;
 
 
 namespace Uniblocks{
